@@ -80,6 +80,14 @@ namespace java.lang
             return global::java.lang.Class.classes.GetOrAdd(type, t => new global::java.lang.Class(t));
         }
 
+        /// <summary>
+        /// The full name of the type.
+        /// </summary>
+        public string getName()
+        {
+            return this.type.FullName;
+        }
+
         public bool isInterface()
         {
             return this.type.IsInterface;
