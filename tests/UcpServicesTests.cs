@@ -16,7 +16,7 @@ namespace de.cyteren.integration.uci.tests
             return global::ikvm.@internal.ClassLiteral<T>.Value;
         }
 
-        internal static object[] Items(global::java.util.List list)
+        private static object[] Items(global::java.util.List list)
         {
             global::System.Collections.Generic.List<object> items = new global::System.Collections.Generic.List<object>();
             global::java.util.Iterator iterator = list.iterator();
