@@ -69,12 +69,14 @@ namespace java.util
 
         public bool addAll(global::java.util.Collection elements)
         {
+            // The size is taken first, so a list added to itself is walked once and not forever.
+            int count = elements.size();
             global::java.util.Iterator iterator = elements.iterator();
-            while (iterator.hasNext())
+            for (int i = 0; i < count; i++)
             {
                 this.elements.Add(iterator.next());
             }
-            return elements.size() != 0;
+            return count != 0;
         }
 
         public int size()
