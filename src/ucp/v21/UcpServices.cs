@@ -35,7 +35,7 @@ namespace de.cyteren.integration.uci.ucp.v21{
                     service = (global::de.cyteren.integration.uci.ucp.v20.UcpService)serviceClass.getAnnotation(global::ikvm.@internal.ClassLiteral<global::de.cyteren.integration.uci.ucp.v20.UcpService>.Value);
                     if (service != null)
                     {
-                        ((global::java.util.List)names).add(service.value());
+                        names.add(service.value());
                     }
                 }
                 
@@ -44,7 +44,7 @@ namespace de.cyteren.integration.uci.ucp.v21{
                 global::java.lang.Class[] interfaces = serviceClass.getInterfaces();
                 if (interfaces.Length != 0)
                 {
-                    ((global::java.util.List)names).addAll((global::java.util.Collection)global::de.cyteren.integration.uci.ucp.v21.UcpServices.getServiceNames(interfaces));
+                    names.addAll(global::de.cyteren.integration.uci.ucp.v21.UcpServices.getServiceNames(interfaces));
                 }
             }
             
@@ -113,7 +113,7 @@ namespace de.cyteren.integration.uci.ucp.v21{
                 global::java.lang.Class serviceInterface = global::de.cyteren.integration.uci.ucp.v21.UcpServices.getServiceInterface(serviceName);
                 if (serviceInterface != null)
                 {
-                    ((global::java.util.List)interfaces).add(serviceInterface);
+                    interfaces.add(serviceInterface);
                 }
             }
             
